@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+
+namespace JPKFVHurt.EPP.Naglowek
+{
+    /// <summary>
+    /// Rounding settings and the recalculation flag are written as small numbers, followed by the
+    /// special-document value.
+    /// </summary>
+    public class ZaokragleniaIPrzeliczenia
+    {
+        byte zaokraglenieZaplaty=0;
+        byte zaokraglenieVat=0;
+        byte automatyczniePrzeliczanaTabVAT=0;
+        /// <summary>
+        /// GetString calls ToString on this, so it must be set before GetString runs or a
+        /// NullReferenceException follows.
+        /// </summary>
+        SpecjalneDokumenty specjalneDokumenty;
+        public byte ZaokraglenieZaplaty
+        {
+            get
+            {
+                return zaokraglenieZaplaty;
+            }
+            set
+            {
+                zaokraglenieZaplaty = value;
+            }
+        }
+        public byte ZaokraglenieVat
+        {
+            get
+            {
+                return zaokraglenieVat;
+            }
+            set
+            {
+                zaokraglenieVat = value;
+            }
+        }
+        public byte AutomatyczniePrzeliczanaTabVAT
+        {
+            get
+            {
+                return automatyczniePrzeliczanaTabVAT;
+            }
+            set
+            {
+                automatyczniePrzeliczanaTabVAT = value;
+            }
+        }
+        public SpecjalneDokumenty SpecjalneDokumenty
+        {
+            get
+            {
+                return specjalneDokumenty;
+            }
+            set
+            {
+                specjalneDokumenty = value;
+            }
+        }
+
+        public string GetString()
+        {
+            // The bytes are written as plain integers. Remove(0,1) drops the first character of
+            // the special-document text, and it throws if that text is empty.
+            return string.Format("{0},{1},{2},{3}",zaokraglenieZaplaty, zaokraglenieVat, automatyczniePrzeliczanaTabVAT,specjalneDokumenty.ToString().Remove(0,1));
+        }
+    }
+}
