@@ -12,8 +12,8 @@ namespace JPKFVHurt.EPP.Naglowek
         byte zaokraglenieVat=0;
         byte automatyczniePrzeliczanaTabVAT=0;
         /// <summary>
-        /// GetString calls ToString on this, so it must be set before GetString runs or a
-        /// NullReferenceException follows.
+        /// GetString writes this enum's name without its leading underscore; left unset, it is
+        /// SpecjalneDokumenty._0 and written as 0.
         /// </summary>
         SpecjalneDokumenty specjalneDokumenty;
         public byte ZaokraglenieZaplaty
@@ -63,8 +63,8 @@ namespace JPKFVHurt.EPP.Naglowek
 
         public string GetString()
         {
-            // The bytes are written as plain integers. Remove(0,1) drops the first character of
-            // the special-document text, and it throws if that text is empty.
+            // The bytes are written as plain integers. Remove(0,1) drops the leading underscore of
+            // the special-document name, so _0 is written as 0.
             return string.Format("{0},{1},{2},{3}",zaokraglenieZaplaty, zaokraglenieVat, automatyczniePrzeliczanaTabVAT,specjalneDokumenty.ToString().Remove(0,1));
         }
     }
