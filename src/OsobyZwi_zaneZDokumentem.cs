@@ -44,9 +44,8 @@ namespace JPKFVHurt.EPP.Naglowek
         }
         public string GetString()
         {
-            // The format string has no placeholders, so the three values are ignored and this
-            // section is always written as two commas, i.e. three empty fields.
-            return string.Format(@",,", nazwiskoIImieW, nazwiskoIImieO, podstawaWydania);
+            // The three texts are quoted as they stand, so nothing set gives "","","".
+            return string.Format("\"{0}\",\"{1}\",\"{2}\"", nazwiskoIImieW, nazwiskoIImieO, podstawaWydania);
         }
     }
 }

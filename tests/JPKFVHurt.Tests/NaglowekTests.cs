@@ -90,6 +90,16 @@ namespace JPKFVHurt.Tests
         }
 
         [Fact]
+        public void OsobyZwiazaneZDokumentem_WritesThreeQuotedNames()
+        {
+            var sekcja = new OsobyZwiązaneZDokumentem
+            {
+                NazwiskoIImieW = "Jan Kowalski", NazwiskoIImieO = "Anna Nowak", PodstawaWydania = "Zamówienie 12/2024"
+            };
+            Assert.Equal("\"Jan Kowalski\",\"Anna Nowak\",\"Zamówienie 12/2024\"", sekcja.GetString());
+        }
+
+        [Fact]
         public void AmountSections_WriteDotsUnderPolishCulture()
         {
             var poprzednia = CultureInfo.CurrentCulture;
