@@ -7,11 +7,15 @@ namespace JPKFVHurt.Tests
 {
     public class ConstTests
     {
+        static int Prefiks(US urzad)
+        {
+            return int.Parse(urzad.KodUS.ToString().Substring(4, 2));
+        }
+
         static int IndeksWojewodztwa(US urzad)
         {
             // Province i goes with code prefix 2 * (i + 1).
-            int prefiks = int.Parse(urzad.KodUS.ToString().Substring(4, 2));
-            return prefiks / 2 - 1;
+            return Prefiks(urzad) / 2 - 1;
         }
 
         [Fact]
@@ -21,7 +25,7 @@ namespace JPKFVHurt.Tests
             Assert.Equal(16, Const.wojewodztwaTab.Length);
             Assert.All(Const.urzedy, u =>
             {
-                int prefiks = int.Parse(u.KodUS.ToString().Substring(4, 2));
+                int prefiks = Prefiks(u);
                 Assert.True(prefiks % 2 == 0 && prefiks >= 2 && prefiks <= 32, u.Nazwa);
             });
             var zUrzedami = Const.urzedy.Select(IndeksWojewodztwa).Distinct().OrderBy(i => i);
