@@ -34,8 +34,8 @@ namespace JPKFVHurt.EPP.Naglowek
 
         public string GetString()
         {
-            // The rate is cut to two decimals with a dot separator, so 4.3215 is written as 4.32.
-            return string.Format("\"{0}\",{1}", waluta, kurs.ToString("0.00").Replace(",", "."));
+            // The rate is written with four decimals and a dot separator, so 4.3215 stays 4.3215.
+            return string.Format("\"{0}\",{1}", waluta, kurs.ToString("0.0000").Replace(",", "."));
         }
     }
 }

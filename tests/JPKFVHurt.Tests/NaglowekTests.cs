@@ -59,7 +59,7 @@ namespace JPKFVHurt.Tests
         public void WalutaDok_WritesQuotedCurrencyAndRate()
         {
             var sekcja = new WalutaDok { Waluta = "EUR", Kurs = 4.3215m };
-            Assert.Equal("\"EUR\",4.32", sekcja.GetString());
+            Assert.Equal("\"EUR\",4.3215", sekcja.GetString());
         }
 
         [Fact]
@@ -110,7 +110,7 @@ namespace JPKFVHurt.Tests
                 Assert.Equal("\"\",2.50,\"\",00010101000000", new RabatIFortmaPlatnosci { ProcentRab = 2.5m }.GetString());
                 Assert.Equal("0.00,3.50", new KwotyNaDok { DoZaplaty = 3.5m }.GetString());
                 Assert.Equal("4.50,0.00", new Opakowania { WartoscWyd = 4.5m }.GetString());
-                Assert.Equal("\"PLN\",1.00", new WalutaDok().GetString());
+                Assert.Equal("\"PLN\",1.0000", new WalutaDok().GetString());
                 Assert.Equal("\"\",0.00,\"\",5.50", new PlatnosciKartaIKredytowe { PlatnoscKredytowaKwota = 5.5m }.GetString());
             }
             finally
